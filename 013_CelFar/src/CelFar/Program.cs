@@ -12,7 +12,7 @@ namespace CelFar
     static void Main(string[] args)
     {
       Console.WriteLine("C    F"); /* print Centigrade Farenheit heading */
-      for(double c = 36.0; c <= 38.0; c += 0.1)
+      for(double c = 36.0; c <= 38.05; c += 0.1)
       {
         // Example: 37.0 C gives 1.8 * 37.0 + 32 = 98.6 F.
         double f = 1.8 * c + 32.0;

@@ -12,6 +12,7 @@ public class ProgramsTests
         + "36.7  98.1\n36.8  98.2\n36.9  98.4\n37.0  98.6\n37.1  98.8\n37.2  99.0\n37.3  99.1\n"
         + "37.4  99.3\n37.5  99.5\n37.6  99.7\n37.7  99.9\n37.8 100.0\n37.9 100.2\n38.0 100.4\n";
     const string Key = "Натиснете клавиш ...\n";
+    const string Square = "Програма за намиране на\n на периметър и лице \n       на квадрат    \n\nСтрана на квадрата:";
 
     static string Run(string program, string input)
     {
@@ -28,6 +29,8 @@ public class ProgramsTests
     [InlineData("002_part", "", "Hello world!\n1\n2\n1\n4\nHello world!")]
     [InlineData("003_ConsoleApplication1", "aaa\naa\n",
         "Въведете текст:Въведете образец:aa се среща: \nна позиция: 0\nна позиция: 1\nОбщо: 2 срещания\n")]
+    [InlineData("003_ConsoleApplication1", "ab\n\n",
+        "Въведете текст:Въведете образец: се среща: \nна позиция: 0\nна позиция: 1\nна позиция: 2\nОбщо: 3 срещания\n")]
     [InlineData("004_Appl1", "", "7\n8\n3.14\n")]
     [InlineData("005_ConsoleApplication1", "Пешо\n30\n", "Въведи име:Въведи възраст:Здравей Пешо.\nТи си на 10950 дни.\n")]
     [InlineData("006_ConsoleApplication2", "a1b2c3\n", "Въведете данните:Числото е: 123\n")]
@@ -50,8 +53,8 @@ public class ProgramsTests
     [InlineData("018_ConsoleApplication1", "4\n3\n3\n1\n5\n", "Min = 1 Брой Min = 1\nMax = 5 Брой Max = 1\n")]
     [InlineData("019_part", "10\n50\n25\n",
         "Въведи час на излитане:Въведи минути на излитане:Продължителност на полета в минути:11h 15min\n")]
-    [InlineData("020_Square", "5\n",
-        "Програма за намиране на\n на периметър и лице \n       на квадрат    \n\nСтрана на квадрата:Обиколката е 20\nЛицето е 25\n")]
+    [InlineData("020_Square", "5\n", Square + "Обиколката е 20\nЛицето е 25\n")]
+    [InlineData("020_Square", "\n", Square + "Невалидна страна на квадрата!\n")]
     public void Program_answers_its_input(string program, string input, string expected)
     {
         Assert.Equal(expected, Run(program, input));

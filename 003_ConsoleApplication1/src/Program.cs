@@ -12,7 +12,8 @@ namespace ConsoleApplication1
             string pattern = Console.ReadLine();
 
             
-            // IndexOf(string) compares culture-sensitively, and an empty pattern matches at 0.
+            // IndexOf(string) compares culture-sensitively, and an empty pattern matches at every
+            // index up to the text's length, where the search stops.
             int matchIndex = s.IndexOf(pattern);
             int counter = 0;
             Console.WriteLine("{0} се среща: ", pattern);
@@ -22,7 +23,7 @@ namespace ConsoleApplication1
                 counter++;
                 // Starting one past the previous match, not past its end, lets overlapping matches
                 // count: "aa" in "aaa" is found at 0 and 1.
-                matchIndex = s.IndexOf(pattern, matchIndex + 1);
+                matchIndex = matchIndex < s.Length ? s.IndexOf(pattern, matchIndex + 1) : -1;
             }
             Console.WriteLine("Общо: {0} срещания", counter);
 

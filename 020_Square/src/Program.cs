@@ -13,14 +13,18 @@ namespace Square
 			Console.Write("Страна на квадрата:");
 			int a;
 			string ReadData = Console.ReadLine();
-			// int.Parse throws on empty, non-numeric or out-of-range input; negative sides are
+			// Empty, non-numeric or out-of-range input gets a message; negative sides are
 			// accepted and printed as is.
-			a = int.Parse(ReadData);
+			if (!int.TryParse(ReadData, out a))
+			{
+				Console.WriteLine("Невалидна страна на квадрата!");
+				return;
+			}
 			Console.Write("Обиколката е ");
-			// 4 * a and a * a wrap silently on overflow, e.g. a = 50000 gives a wrong area.
-			Console.WriteLine(4 * a);
+			// In long, so that 4 * a and a * a don't overflow.
+			Console.WriteLine(4L * a);
 			Console.Write("Лицето е ");
-			Console.WriteLine(a * a);
+			Console.WriteLine((long)a * a);
 
 		}
 	}

@@ -7,7 +7,7 @@ namespace ConsoleApplication1
         static void Main(string[] args)
         {
             string name;
-            int years;
+            int ageInDays;
             string hello = "Здравей ";
             string days = " дни.";
             // Prompts use Write, so input follows on the same line.
@@ -16,9 +16,9 @@ namespace ConsoleApplication1
             Console.Write("Въведи възраст:");
             // int.Parse throws on non-numeric input; the age is multiplied by 365, so 30 years
             // becomes 10950 days.
-            years = 365 * int.Parse(Console.ReadLine());
+            ageInDays = 365 * int.Parse(Console.ReadLine());
             Console.Write(hello + name + ".\n");
-            Console.WriteLine("Ти си на " + years + days);
+            Console.WriteLine("Ти си на " + ageInDays + days);
         }
     }
 }

@@ -14,26 +14,26 @@ namespace ConsoleApplication1
             eMn = eMx = 1;
             for (int i = 1; i < n; i++)
             {
-                int index = int.Parse(Console.ReadLine());
-                if (min > index)
+                int number = int.Parse(Console.ReadLine());
+                if (min > number)
                 {
-                    min = index;
+                    min = number;
                     // A new extreme restarts its count, so 3, 3, 1 gives min 1 once and max 3
                     // twice.
                     eMn = 1;
                 }
-                else if (min == index)
+                else if (min == number)
                 {
                     eMn++;
                 }
                 // This is a separate check, not an else, because one value can match both min and
                 // max.
-                if (max < index)
+                if (max < number)
                 {
-                    max = index;
+                    max = number;
                     eMx = 1;
                 }
-                else if (max == index)
+                else if (max == number)
                 {
                     eMx++;
                 }

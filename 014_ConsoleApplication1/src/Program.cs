@@ -13,8 +13,8 @@ namespace ConsoleApplication1
             {
                 if (((text[i] >= 'a') && (text[i] <= 'z')))
                 {
-                    // 'B' - 'b' equals 'A' - 'a', a shift of -32, so 'c' (99) becomes 'C' (67).
-                    textNew += (char)(text[i] + 'B' - 'b');
+                    // 'A' - 'a' is a shift of -32, so 'c' (99) becomes 'C' (67).
+                    textNew += (char)(text[i] + 'A' - 'a');
                 }
                 else if (((text[i] >= 'а') && (text[i] <= 'я')))
                 {
